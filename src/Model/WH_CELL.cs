@@ -4,9 +4,8 @@ using System.Runtime.Serialization;
 namespace TorlaVo.LMS.Model
 {
     /// <summary>
-    /// One storage cell. Most members cross the service boundary, but BELONG_AREA and BELONG_ZCQ_ID
-    /// have no [DataMember]. The data contract serializer drops those two, so they arrive as null
-    /// and 0.
+    /// One storage cell. Every member, BELONG_AREA and BELONG_ZCQ_ID among them, crosses the
+    /// service boundary as a [DataMember].
     /// </summary>
     [Serializable()]
     [DataContract()]
@@ -224,17 +223,18 @@ namespace TorlaVo.LMS.Model
             get { return _lock_cell_id; }
         }
         /// <summary>
-        /// This property has no [DataMember]. Only binary [Serializable] formatting keeps it. Over
-        /// a data contract it is lost and comes back null.
+        /// The area the cell belongs to; kept over a data contract as over binary formatting.
         /// </summary>
+        [DataMember()]
         public string BELONG_AREA
         {
             set { _belong_area = value; }
             get { return _belong_area; }
         }
         /// <summary>
-        /// This property also has no [DataMember]. After a data-contract round trip it reads 0.
+        /// This one is a [DataMember] too, so it keeps its value over a data-contract round trip.
         /// </summary>
+        [DataMember()]
         public int BELONG_ZCQ_ID
         {
             set { _belong_zcq_id = value; }
