@@ -10,8 +10,8 @@ namespace TorlaVo.LMS.Model
 	{
 		#region Model
 		/// <summary>
-		/// APPLY_TYPE carries [Serializable] but no [DataContract], so it travels only through
-		/// binary or XML serialization, not through the data-contract path the other records use.
+		/// APPLY_TYPE carries [Serializable] but no [DataContract], so data-contract serialization
+		/// carries it through these fields, not through DataMember properties as the other records use.
 		/// </summary>
 		private int _apply_id;
 		private string _apply_type_code;
