@@ -23,8 +23,7 @@ namespace TorlaVo.LMS.Model
         private static Type[] GetKnownType()
         {
             Assembly asm = Assembly.Load("TorlaVo.LMS.Model");
-            Type[] types = asm.GetTypes();
-            return types;
+            return asm.GetTypes();
         }
     }
 }
